@@ -1,0 +1,9 @@
+namespace DBVRPacker
+{
+    internal class DBVRWriter
+    {
+        public DBVRWriter()
+        {
+        }
+    }
+}
