@@ -67,6 +67,7 @@ namespace DBVRPacker
 
             result += $"SongFilename={SongFilename}\n";
             result += $"DrumsFilename={DrumsFilename}\n";
+            result += $"NotesFilename={NotesFilename}\n";
 
             result += $"NotesEasyFilename={NotesEasyFilename}\n";
             result += $"NotesMediumFilename={NotesMediumFilename}\n";
